@@ -1,0 +1,7 @@
+namespace UsbWirelessSecurity
+{
+	public enum KeyFobStatus 
+	{
+		Present, NotPresent 
+	};
+}

@@ -1,0 +1,4 @@
+namespace UsbWirelessSecurity
+{
+	public delegate void PresenceManagerErrorEventHandler(object sender, PresenceManagerErrorEventArgs e);
+}
