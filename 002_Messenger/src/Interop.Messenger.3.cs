@@ -3,14 +3,12 @@ namespace Messenger
 
     /// <summary>
     /// Interface that stands for the coclass itself and shares its GUID. It has no members of its
-    /// own, so a variable of this type must be cast to IMsgrObject to do anything. The
-    /// source-interface string is a list of type names ended by a double null character, the format
-    /// the runtime parses to find event interfaces. Changing it breaks event wiring.
+    /// own, so a variable of this type must be cast to IMsgrObject to do anything. The event
+    /// interfaces are named by MsgrObjectClass's source-interface attribute.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Messenger.DMsgrObjectEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("F3A614DC-ABE0-11D2-A441-00C04F795683")]
     public interface MsgrObject
     {
@@ -377,32 +375,6 @@ namespace Messenger
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-    }
-
-    /// <summary>
-    /// Carries the same GUID as IMsgrObject but declares no members and is hidden from COM, so a
-    /// cast to it only checks the identity and gives no callable methods. The GUID must stay equal
-    /// to IMsgrObject's, because the class lists both and the runtime resolves each by GUID through
-    /// QueryInterface.
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("EC4B8743-ABE1-11D2-A441-00C04F795683")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public interface IMsgrObject2
-    {
-    }
-
-    /// <summary>
-    /// Dispatch-only event interface. Event calls arrive through IDispatch::Invoke by DispId, so
-    /// any handler members added here must carry the exact DispIds the object fires.
-    /// </summary>
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("8F0EE212-ABE1-11D2-A441-00C04F795683")]
-    public interface DMsgrObjectEvents
-    {
     }
 
     /// <summary>

@@ -129,4 +129,74 @@ namespace Messenger
     /// </summary>
     [ComVisible(false)]
     public delegate void DMsgrObjectEvents_OnBuddyPropertyChangeResultEventHandler([In] int hr, [MarshalAs(UnmanagedType.Interface), In] IMsgrUser pUser, [In, ComAliasName("Messenger.MUSERPROPERTY")] MUSERPROPERTY ePropType, [In, MarshalAs(UnmanagedType.Struct)] object vPropVal, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnFileTransferCancelledEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser, [In] int lCookie, [In] int hrReason, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnFileTransferInviteAcceptedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser, [In] int lCookie, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnFileTransferInviteCancelledEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser, [In] int lCookie, [In] int hrReason, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnFileTransferInviteReceivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser, [In] int lCookie, [In, MarshalAs(UnmanagedType.BStr)] string bstrFileName, [In] int lFileSize, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnFileTransferStatusChangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser, [In] int lCookie, [In] int lStatus, [In] int hr, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnFindResultEventHandler([In] int hr, [In] int lCookie, [In] int lFindIndex, [In] int lTotalResults, [In, MarshalAs(UnmanagedType.BStr)] string bstrEmailAddress, [In, MarshalAs(UnmanagedType.BStr)] string bstrFirstName, [In, MarshalAs(UnmanagedType.BStr)] string bstrLastName, [In, MarshalAs(UnmanagedType.BStr)] string bstrCity, [In, MarshalAs(UnmanagedType.BStr)] string bstrState, [In, MarshalAs(UnmanagedType.BStr)] string bstrCountry);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnInviteMailResultEventHandler([In] int hr, [In] int lCookie);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnInviteUserEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pIMsgrUser, [In, MarshalAs(UnmanagedType.Interface)] IMsgrIMSession pIMSession, [In] int hr);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnListAddResultEventHandler([In] int hr, [In, ComAliasName("Messenger.MLIST")] MLIST MLIST, [In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnListRemoveResultEventHandler([In] int hr, [In, ComAliasName("Messenger.MLIST")] MLIST MLIST, [In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnLocalFriendlyNameChangeResultEventHandler([In] int hr, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService, [In, MarshalAs(UnmanagedType.BStr)] string bstrPrevFriendlyName);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnLocalPropertyChangeResultEventHandler([In] int hr, [In, ComAliasName("Messenger.MUSERPROPERTY")] MUSERPROPERTY ePropType, [In, MarshalAs(UnmanagedType.Struct)] object vPropVal, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnLocalStateChangeResultEventHandler([In] int hr, [In, ComAliasName("Messenger.MSTATE")] MSTATE mLocalState, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnLogoffEventHandler();
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnLogonResultEventHandler([In] int hr, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnMessagePrivacyChangeResultEventHandler([In] int hr, [In, ComAliasName("Messenger.MMSGPRIVACY")] MMSGPRIVACY mmpSetting, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnNewSessionRequestEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pRequestUser, [In, MarshalAs(UnmanagedType.Interface)] IMsgrIMSession pIMSession, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnNewerClientAvailableEventHandler([In, MarshalAs(UnmanagedType.BStr)] string bstrDownloadUrl, [In, MarshalAs(UnmanagedType.BStr)] string bstrFallbackUrl, [In] int lUpdateFlags);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnNotificationReceivedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string bstrNotification, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnPrimaryServiceChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnPromptChangeResultEventHandler([In] int hr, [In, ComAliasName("Messenger.MPROMPT")] MPROMPT mpSetting, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnRequestURLPostResultEventHandler([In] int hr, [In] int lCookie, [In, ComAliasName("Messenger.MURLTYPE")] MURLTYPE muType, [In, MarshalAs(UnmanagedType.BStr)] string bstrURLPost);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnRequestURLResultEventHandler([In] int hr, [In] int lCookie, [In, ComAliasName("Messenger.MURLTYPE")] MURLTYPE muType, [In, MarshalAs(UnmanagedType.BStr)] string bstrURL);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnSPMessageReceivedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string bstrMsgHeader, [In, MarshalAs(UnmanagedType.BStr)] string bstrMsgText, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnSendResultEventHandler([In] int hr, [In] int lCookie);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnServiceLogoffEventHandler([In] int hr, [In, MarshalAs(UnmanagedType.Interface)] IMsgrService pService);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnSessionStateChangeEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrIMSession pIMSession, [In, ComAliasName("Messenger.SSTATE")] SSTATE sPrevState);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnTextReceivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrIMSession pIMSession, [In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pSourceUser, [In, MarshalAs(UnmanagedType.BStr)] string bstrMsgHeader, [In, MarshalAs(UnmanagedType.BStr)] string bstrMsgText, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnTrustChangedEventHandler();
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnUnreadEmailChangedEventHandler([In, ComAliasName("Messenger.MFOLDER")] MFOLDER MFOLDER, [In] int cUnreadEmail, [In, Out] ref bool pfEnableDefault);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnUserDroppedEventHandler([In] int hr, [In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pIMsgrUser, [In, MarshalAs(UnmanagedType.Interface)] IMsgrIMSession pIMSession);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnUserFriendlyNameChangeResultEventHandler([In] int hr, [In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser, [In, MarshalAs(UnmanagedType.BStr)] string bstrPrevFriendlyName);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnUserJoinEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pIMsgrUser, [In, MarshalAs(UnmanagedType.Interface)] IMsgrIMSession pIMSession);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnUserLeaveEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pIMsgrUser, [In, MarshalAs(UnmanagedType.Interface)] IMsgrIMSession pIMSession);
+    [ComVisible(false)]
+    public delegate void DMsgrObjectEvents_OnUserStateChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IMsgrUser pUser, [In, ComAliasName("Messenger.MSTATE")] MSTATE mPrevState, [In, Out] ref bool pfEnableDefault);
 }

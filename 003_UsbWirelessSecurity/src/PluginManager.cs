@@ -6,13 +6,6 @@ using Microsoft.Win32;
 
 namespace UsbWirelessSecurity
 {
-    public class KeyFobMessage
-    {
-        public KeyFobMessageType MessageType;
-        public String SerialNumber;
-        public Exception ReceiverException;
-    }
-
     public class PluginManager
     {
         public List<Plugin> Plugins;

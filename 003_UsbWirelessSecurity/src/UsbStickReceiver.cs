@@ -112,7 +112,7 @@ namespace UsbWirelessSecurity
 				{
 					fs.EndRead(ar);
 					
-					e.Bytes = readBuffer;
+					e.Bytes = (byte[]) readBuffer.Clone();
 
 					// restart the async read
 					fs.BeginRead(readBuffer, 0, 5, new AsyncCallback(Read), state);

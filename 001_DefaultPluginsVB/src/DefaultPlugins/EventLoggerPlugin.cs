@@ -24,7 +24,7 @@ namespace Default_Plugins_VB.DefaultPlugins
             base.HandleMessage(m);
 
             // Keep-alive messages are far too frequent to be worth logging
-            if (m.MessageType != KeyFobMessageType.KeepAlive)
+            if (m.MessageType != KeyFobMessageType.Heartbeat)
             {
                 // A new EventLog is opened and disposed for every entry, so no handle is held
                 // between events.
@@ -61,9 +61,9 @@ namespace Default_Plugins_VB.DefaultPlugins
         public override void HandlePresenceNotification(PresenceNotificationEventArgs e)
         {
             base.HandlePresenceNotification(e);
-            // Only presence notifications other than PresenceMessageReceived are logged, since
+            // Only presence notifications other than Heartbeat are logged, since
             // those mirror messages already written by HandleMessage.
-            if (e.NotificationType != PresenceNotificationType.PresenceMessageReceived)
+            if (e.NotificationType != PresenceNotificationType.Heartbeat)
             {
                 using (EventLog log = new EventLog(logName))
                 {
