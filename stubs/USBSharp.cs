@@ -4,6 +4,7 @@
 // "hid#vid_04b4&pid_7417#1" is found as the key fob receiver.
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 
 namespace USBSharp
 {
@@ -21,6 +22,9 @@ namespace USBSharp
 		private string[] devices;
 		private int current = -1;
 		private FileStream stream;
+
+		[DllImport("libc")]
+		private static extern int dup2(int oldfd, int newfd);
 
 		public void CT_HidGuid()
 		{
@@ -89,7 +93,13 @@ namespace USBSharp
 			{
 				return 0;
 			}
-			stream.Close();
+			// As on Windows, closing ends a read still pending on the handle: the descriptor is
+			// pointed at /dev/null, where that read ends, and is not handed out again.
+			using (FileStream none = new FileStream("/dev/null", FileMode.Open, FileAccess.Read))
+			{
+				dup2(none.SafeFileHandle.DangerousGetHandle().ToInt32(), HidHandle);
+			}
+			stream.SafeFileHandle.SetHandleAsInvalid();
 			stream = null;
 			HidHandle = -1;
 			return 1;
