@@ -28,6 +28,7 @@ namespace UsbWirelessSecurity {
                 Configurator = config;
                 Worker.Configurator = config;
                 Configurator.PluginPath = path;
+                Configurator.Plugin = this;
             }
             
             // Runs only after the folder exists and any configurator is linked, so initialization

@@ -20,6 +20,7 @@ namespace UsbWirelessSecurity
 		}
 		public PresencePluginConfiguratorBase()
 		{
+			InitializeComponent();
 		}
 
 		#region public properties
