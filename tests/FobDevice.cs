@@ -20,6 +20,20 @@ namespace UsbWirelessSecurity.Tests
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Home);
 			Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Home, "eventlog"));
 		}
+
+		/// <summary>
+		/// Executable locked.bat and unlocked.bat for the batch plug-in; without them it opens a message box.
+		/// </summary>
+		public static void WriteBatchFiles(string folder)
+		{
+			Directory.CreateDirectory(folder);
+			foreach (string what in new[] { "locked", "unlocked" })
+			{
+				string bat = Path.Combine(folder, what + ".bat");
+				File.WriteAllText(bat, "#!/bin/sh\necho " + what + " ran\n");
+				Process.Start("chmod", "+x '" + bat + "'").WaitForExit();
+			}
+		}
 	}
 
 	/// <summary>
@@ -40,7 +54,8 @@ namespace UsbWirelessSecurity.Tests
 		}
 
 		/// <summary>
-		/// Writes one 5-byte packet; the receiver must have opened the pipe.
+		/// Writes one 5-byte packet and, like a fob, leaves a pause before the next one: the receiver
+		/// handles a packet while it reads the next.
 		/// </summary>
 		public void Send(params byte[] packet)
 		{
@@ -50,6 +65,7 @@ namespace UsbWirelessSecurity.Tests
 			}
 			writer.Write(packet, 0, packet.Length);
 			writer.Flush();
+			System.Threading.Thread.Sleep(200);
 		}
 
 		public void Dispose()
