@@ -14,7 +14,7 @@ namespace UsbWirelessSecurity.Tests
 		private static KeyFobMessage Next(BlockingCollection<KeyFobMessage> messages)
 		{
 			KeyFobMessage m;
-			Assert.True(messages.TryTake(out m, 5000), "no message from the receiver ");
+			Assert.True(messages.TryTake(out m, 5000), "no message from the receiver");
 			return m;
 		}
 

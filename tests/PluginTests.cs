@@ -39,9 +39,12 @@ namespace UsbWirelessSecurity.Tests
 			TestHome.WriteBatchFiles(batch);
 		}
 
-		private static PresencePluginBase Worker(string name)
+		/// <summary>
+		/// The plug-in of that name, as a new PluginManager loads it.
+		/// </summary>
+		private static Plugin Load(string name)
 		{
-			return new PluginManager().Plugins.Find(p => p.Name == name).Worker;
+			return new PluginManager().Plugins.Find(p => p.Name == name);
 		}
 
 		private static KeyFobMessage Message(KeyFobMessageType type)
@@ -77,7 +80,7 @@ namespace UsbWirelessSecurity.Tests
 		[Fact]
 		public void LinksTheConfiguratorThatThePluginNames()
 		{
-			Plugin plugin = new PluginManager().Plugins.Find(p => p.Name == "Recording Plugin");
+			Plugin plugin = Load("Recording Plugin");
 			Assert.IsType<RecordingConfigurator>(plugin.Configurator);
 			Assert.Same(plugin.Configurator, plugin.Worker.Configurator);
 			Assert.Same(plugin, plugin.Configurator.Plugin);
@@ -111,7 +114,7 @@ namespace UsbWirelessSecurity.Tests
 		{
 			File.Delete(Path.Combine(batch, "locked.log"));
 			File.Delete(Path.Combine(batch, "unlocked.log"));
-			PresencePluginBase plugin = Worker("Batch File Plugin");
+			PresencePluginBase plugin = Load("Batch File Plugin").Worker;
 			plugin.WorkstationLocked();
 			plugin.WorkstationUnlocked();
 			plugin.WorkstationLocked();
@@ -134,7 +137,7 @@ namespace UsbWirelessSecurity.Tests
 		[Fact]
 		public void EventLoggerWritesAllButHeartbeats()
 		{
-			PresencePluginBase plugin = Worker("Event Logging Plugin");
+			PresencePluginBase plugin = Load("Event Logging Plugin").Worker;
 			int before = LoggedMessages().Count;
 			using (KeyFob fob = new KeyFob("1234", null))
 			{
@@ -159,7 +162,7 @@ namespace UsbWirelessSecurity.Tests
 		{
 			string record = Path.Combine(TestHome.Home, "user32.log");
 			File.Delete(record);
-			PresencePluginBase plugin = Worker("Media Plugin");
+			PresencePluginBase plugin = Load("Media Plugin").Worker;
 			Environment.SetEnvironmentVariable("USER32_MESSAGES", record);
 			try
 			{
@@ -181,7 +184,7 @@ namespace UsbWirelessSecurity.Tests
 		public void MessengerPluginSetsAwayOnlyFromOnlineAndRestoresOnlyFromAway()
 		{
 			IMsgrObject messenger = (IMsgrObject) new MsgrObjectClass();
-			PresencePluginBase plugin = Worker("Windows Messenger Away Plugin");
+			PresencePluginBase plugin = Load("Windows Messenger Away Plugin").Worker;
 			messenger.LocalState = MSTATE.MSTATE_ONLINE;
 			plugin.WorkstationLocked();
 			Assert.Equal(MSTATE.MSTATE_AWAY, messenger.LocalState);
