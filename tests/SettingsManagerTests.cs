@@ -68,6 +68,7 @@ namespace UsbWirelessSecurity.Tests
 			SettingsManager read = Reread();
 			Assert.Equal(9, read.PresenceWindow);
 			Assert.Equal("secret", read.OverridePassword);
+			Assert.DoesNotContain("secret", File.ReadAllText(Path.Combine(TestHome.Home, "Usb Wireless Security", "SettingsV2.xml")));
 			Assert.True(read.IsPluginDisabled("Media Plugin"));
 			Assert.False(read.IsPluginDisabled("Batch File Plugin"));
 			settings.SetPluginStatus("Media Plugin", true);

@@ -2,6 +2,8 @@ using System;
 
 using System.Xml;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace UsbWirelessSecurity
 {
@@ -117,9 +119,17 @@ namespace UsbWirelessSecurity
             {
                 String password = String.Empty;
                 XmlNode node = doc.SelectSingleNode("//Settings/OverridePassword");
-                if (node != null)
+                if (node != null && node.InnerText != String.Empty)
                 {
-                    password = node.InnerText;
+                    try
+                    {
+                        password = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(node.InnerText), null, DataProtectionScope.CurrentUser));
+                    }
+                    catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+                    {
+                        // A password saved in plain text before it was kept encrypted.
+                        password = node.InnerText;
+                    }
                 }
 
                 return password;
@@ -128,10 +138,13 @@ namespace UsbWirelessSecurity
             set
             {
                 XmlNode node = doc.SelectSingleNode("//Settings/OverridePassword");
-                if (node != null)
+                if (node == null)
                 {
-                    node.InnerText = value;
+                    node = doc.CreateNode(System.Xml.XmlNodeType.Element, "OverridePassword", null);
+                    doc.SelectSingleNode("//Settings").AppendChild(node);
                 }
+                // Only this user can decrypt it.
+                node.InnerText = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(value), null, DataProtectionScope.CurrentUser));
 
                 Save();
             }
