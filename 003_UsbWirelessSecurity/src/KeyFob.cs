@@ -112,9 +112,12 @@ namespace UsbWirelessSecurity
 					break;
 			}
 			// If the timer has been disposed, then restart it.
-			if(_heartbeatMonitor == null)
+			lock(this)
 			{
-				StartTimer();
+				if(_heartbeatMonitor == null)
+				{
+					StartTimer();
+				}
 			}
 		}
 
@@ -129,10 +132,14 @@ namespace UsbWirelessSecurity
 			if(ts.TotalSeconds > SettingsManager.Instance.PresenceWindow)
 			{
 				this.Status = KeyFobStatus.NotPresent;
-				if(this._heartbeatMonitor != null)
+				// A heartbeat that came meanwhile made it present again and keeps the timer.
+				lock(this)
 				{
-					this._heartbeatMonitor.Dispose();
-					this._heartbeatMonitor = null;
+					if(this._heartbeatMonitor != null && this.Status == KeyFobStatus.NotPresent)
+					{
+						this._heartbeatMonitor.Dispose();
+						this._heartbeatMonitor = null;
+					}
 				}
 			}
 			
@@ -141,10 +148,13 @@ namespace UsbWirelessSecurity
 		public void Dispose()
 			{
 			// Stop the timer.
-			if(_heartbeatMonitor != null)
+			lock(this)
 			{
-				_heartbeatMonitor.Change(0,0);
-				_heartbeatMonitor.Dispose();
+				if(_heartbeatMonitor != null)
+				{
+					_heartbeatMonitor.Change(Timeout.Infinite, Timeout.Infinite);
+					_heartbeatMonitor.Dispose();
+				}
 			}
 			}
 		protected string _serialNumber;
