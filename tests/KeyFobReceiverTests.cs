@@ -30,17 +30,17 @@ namespace UsbWirelessSecurity.Tests
 				receiver.Start();
 				try
 				{
-					device.Send(0, 0, 12, 34, 0);
+					device.Send(0, 0, 4, 210, 0);
 					KeyFobMessage m = Next(messages);
 					Assert.Equal(KeyFobMessageType.Heartbeat, m.MessageType);
 					Assert.Equal("1234", m.SerialNumber);
 
 					// An immediate repeat is suppressed; a second fob is seen.
-					device.Send(0, 0, 12, 34, 0);
-					device.Send(0, 0, 7, 5, 0);
+					device.Send(0, 0, 4, 210, 0);
+					device.Send(0, 0, 0, 75, 0);
 					Assert.Equal("75", Next(messages).SerialNumber);
 
-					device.Send(0, 8, 12, 34, 1);
+					device.Send(0, 8, 4, 210, 1);
 					m = Next(messages);
 					Assert.Equal(KeyFobMessageType.Authenticate, m.MessageType);
 					Assert.Equal("1234", m.SerialNumber);

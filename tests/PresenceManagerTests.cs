@@ -34,10 +34,10 @@ namespace UsbWirelessSecurity.Tests
 				};
 				try
 				{
-					device.Send(0, 0, 12, 34, 0);
+					device.Send(0, 0, 4, 210, 0);
 					Assert.Equal(PresenceNotificationType.Discovered, next("1234"));
 					Assert.Equal(PresenceNotificationType.Heartbeat, next("1234"));
-					device.Send(0, 0, 7, 5, 0);
+					device.Send(0, 0, 0, 75, 0);
 					Assert.Equal(PresenceNotificationType.Discovered, next("75"));
 					Assert.Equal(PresenceNotificationType.Heartbeat, next("75"));
 					Assert.True(manager.KeyFobs["1234"].IsAuthorized);
@@ -50,7 +50,7 @@ namespace UsbWirelessSecurity.Tests
 					Assert.Equal(PresenceNotificationType.NotPresent, first.NotificationType);
 					Assert.Equal(PresenceNotificationType.NotPresent, second.NotificationType);
 					Assert.Equal(new[] { "1234", "75" }, new[] { first.KeyFob.SerialNumber, second.KeyFob.SerialNumber }.OrderBy(n => n));
-					device.Send(0, 8, 12, 34, 1);
+					device.Send(0, 8, 4, 210, 1);
 					Assert.Equal(PresenceNotificationType.Returned, next("1234"));
 					Assert.Equal(PresenceNotificationType.Heartbeat, next("1234"));
 

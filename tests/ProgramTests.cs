@@ -50,10 +50,10 @@ namespace UsbWirelessSecurity.Tests
 			using (Process program = Start(device.Folder))
 			{
 				// 1234 is authorized and 75 is not; both go silent.
-				device.Send(0, 0, 12, 34, 0);
-				device.Send(0, 0, 7, 5, 0);
+				device.Send(0, 0, 4, 210, 0);
+				device.Send(0, 0, 0, 75, 0);
 				string locked = WaitFor(Path.Combine(batch, "locked.log"));
-				device.Send(0, 8, 12, 34, 1);
+				device.Send(0, 8, 4, 210, 1);
 				string unlocked = WaitFor(Path.Combine(batch, "unlocked.log"));
 				program.StandardInput.WriteLine();
 				Assert.True(program.WaitForExit(10000));

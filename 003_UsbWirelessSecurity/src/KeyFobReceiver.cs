@@ -107,7 +107,7 @@ namespace UsbWirelessSecurity
 				else
 				{
 					m.MessageType = KeyFobMessageType.Heartbeat;
-					m.SerialNumber =currentPacket[2].ToString() + currentPacket[3].ToString();
+					m.SerialNumber =(currentPacket[2] * 256 + currentPacket[3]).ToString();
 					// We are also sending out authentication packets when the screensaver is unlocked.
 					// The idea is to remove the PC from lockout IF the heartbeat is gone but the fob is re-authenticated.
 					// The original packet summary is below: 
