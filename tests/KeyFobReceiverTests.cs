@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
 using Xunit;
 
 namespace UsbWirelessSecurity.Tests
@@ -50,6 +52,34 @@ namespace UsbWirelessSecurity.Tests
 				{
 					receiver.Stop();
 				}
+			}
+		}
+
+		/// <summary>
+		/// Packets that come back to back (a file full of them) are handled while the next is read,
+		/// and Stop comes while reads complete. It runs in a Mono process of its own: there, as in
+		/// the program, a read callback that fails ends the process; the test host would keep it silent.
+		/// </summary>
+		[Fact]
+		public void StopsWhileReading()
+		{
+			string folder = Path.Combine(TestHome.Home, "busy");
+			Directory.CreateDirectory(folder);
+			File.WriteAllBytes(Path.Combine(folder, "hid#vid_04b4&pid_7417#1"), new byte[5 * 2000]);
+			ProcessStartInfo start = new ProcessStartInfo("csharp", "-r:UsbWirelessSecurity.exe -e '"
+				+ "for (int i = 0; i < 100; i++) { var r = new UsbWirelessSecurity.KeyFobReceiver(); r.InitDevice(); r.Start(); "
+				+ "System.Threading.Thread.Sleep(i % 7); r.Stop(); } System.Threading.Thread.Sleep(500);'");
+			start.WorkingDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "bin");
+			start.UseShellExecute = false;
+			start.RedirectStandardError = true;
+			start.RedirectStandardOutput = true;
+			start.EnvironmentVariables["USBSHARP_DEVICES"] = folder;
+			using (Process p = Process.Start(start))
+			{
+				string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+				p.WaitForExit();
+				Assert.True(output == "", output);
+				Assert.Equal(0, p.ExitCode);
 			}
 		}
 

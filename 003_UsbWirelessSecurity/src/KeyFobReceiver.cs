@@ -82,13 +82,15 @@ namespace UsbWirelessSecurity
 		private void OnDataReceived(object sender, DataReceivedEventArgs e)
 		{
 			byte[] currentPacket = e.Bytes;
+			// Read once: the handling of the next packet may already be changing lastPacket.
+			byte[] previousPacket = lastPacket;
 			bool dupePacket = false;
-			if(lastPacket != null && currentPacket != null && (lastPacket.Length == currentPacket.Length))
+			if(previousPacket != null && currentPacket != null && (previousPacket.Length == currentPacket.Length))
 			{
 				dupePacket = true;
 				for(int i=0; i<currentPacket.Length; i++)
 				{
-					if(currentPacket[i] != lastPacket[i])
+					if(currentPacket[i] != previousPacket[i])
 					{
 						dupePacket = false;
 						break;

@@ -104,20 +104,27 @@ namespace UsbWirelessSecurity
 		{
 			object[] state=(object[]) ar.AsyncState;
 			byte[] readBuffer =(byte[]) state[0];
+			// The stream this read was started on: Stop may close it or clear fs meanwhile.
+			FileStream stream =(FileStream) state[1];
 
 			if(! this.stopping)
 			{
 				DataReceivedEventArgs e = new DataReceivedEventArgs();
 				try
 				{
-					fs.EndRead(ar);
+					stream.EndRead(ar);
 					
 					e.Bytes = (byte[]) readBuffer.Clone();
 
 					// restart the async read
-					fs.BeginRead(readBuffer, 0, 5, new AsyncCallback(Read), state);
+					stream.BeginRead(readBuffer, 0, 5, new AsyncCallback(Read), state);
 				}
 				
+				// Thrown when Stop closed the stream after the check above.
+				catch (Exception) when (this.stopping)
+				{
+					return;
+				}
 				// Thrown when the device is removed, etc...
 				catch (System.IO.IOException ioe)
 				{
