@@ -1,9 +1,0 @@
-using System;
-
-namespace UsbWirelessSecurity
-{
-    public class PresenceManagerErrorEventArgs
-    {
-        public Exception Exception;
-    }
-}
