@@ -105,7 +105,6 @@ namespace UsbWirelessSecurity
 			{
 				case KeyFobMessageType.Heartbeat:
 				case KeyFobMessageType.Authenticate:
-					int freq = DateTime.Now.Subtract(this.LastHeartbeat).Seconds;
 					this.LastHeartbeat = System.DateTime.Now;
 					this.Status = KeyFobStatus.Present;
 					OnHeartbeat();

@@ -107,7 +107,6 @@ namespace UsbWirelessSecurity
 		private void OnFobStatusChanged(object sender, EventArgs e)
 		{
 			KeyFob fob = (KeyFob) sender;
-			string status = fob.Status.ToString();
 			if(fob.Status == KeyFobStatus.NotPresent)
 			{
 				// The fob is not present (signaled to late).

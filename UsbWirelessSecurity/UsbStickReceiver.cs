@@ -32,13 +32,12 @@ namespace UsbWirelessSecurity
 			myUsb.CT_SetupDiEnumDeviceInterfaces(deviceId);
 			int myBufferSize = 0;
 			int requiredSize = 0;
-			int dg = myUsb.CT_SetupDiGetDeviceInterfaceDetail(ref requiredSize, myBufferSize);
+			myUsb.CT_SetupDiGetDeviceInterfaceDetail(ref requiredSize, myBufferSize);
 			myBufferSize = requiredSize;
-			dg = myUsb.CT_SetupDiGetDeviceInterfaceDetailx(ref requiredSize, myBufferSize);
+			myUsb.CT_SetupDiGetDeviceInterfaceDetailx(ref requiredSize, myBufferSize);
 
-			dg = 0;
 			// Create the file
-			dg = myUsb.CT_CreateFile(devicePath);
+			myUsb.CT_CreateFile(devicePath);
 
 		}
 	
@@ -52,7 +51,7 @@ namespace UsbWirelessSecurity
 
 			if(myUsb.CT_HidD_GetPreparsedData(myUsb.HidHandle, ref PreparsedData) !=0)
 			{
-				int nStatus = myUsb.CT_HidP_GetCaps(PreparsedData);
+				myUsb.CT_HidP_GetCaps(PreparsedData);
 				// Use the Input report byte length as the size of the read buffer.
 				int BuffSize = myUsb.myHIDP_CAPS.InputReportByteLength;
 				
@@ -62,7 +61,7 @@ namespace UsbWirelessSecurity
 				
 				// attach a stream and begin async read on a 5 byte boundary
 				object[] state={inputBuffer, fs};
-				IAsyncResult ar= fs.BeginRead(inputBuffer, 0, 5, new AsyncCallback(Read), state);
+				fs.BeginRead(inputBuffer, 0, 5, new AsyncCallback(Read), state);
 			}
 		}
 
@@ -157,16 +156,15 @@ namespace UsbWirelessSecurity
 				int status = -1;
 				
 				int iCnt = 0;
-				int del;
 				int bufsize = 0;
 				int requiredSize = 0;
 				do
 				{
 					status = myUsb.CT_SetupDiEnumDeviceInterfaces(iCnt);
-					del = myUsb.CT_SetupDiGetDeviceInterfaceDetail(ref requiredSize, 0);
+					myUsb.CT_SetupDiGetDeviceInterfaceDetail(ref requiredSize, 0);
 					bufsize = requiredSize;
 	
-					del = myUsb.CT_SetupDiGetDeviceInterfaceDetailx(ref requiredSize, bufsize);
+					myUsb.CT_SetupDiGetDeviceInterfaceDetailx(ref requiredSize, bufsize);
 					// look for device with vendorId and Product Id...
 					if(myUsb.DevicePathName.IndexOf("vid_04b4&pid_7417") > 0)
 					{
