@@ -48,8 +48,7 @@ namespace UsbWirelessSecurity
 			}
 			catch(Exception ex)
 			{
-				Exception exception = new Exception("Could not find key fob receiver.", ex);
-				throw exception;
+				throw new Exception("Could not find key fob receiver.", ex);
 			}
 		}
 		

@@ -25,8 +25,7 @@ namespace UsbWirelessSecurity
 			}
 			catch(Exception ex)
 			{
-				Exception exception = new Exception("Presence Manager could not locate a usb key fob receiver.", ex);
-				throw exception;
+				throw new Exception("Presence Manager could not locate a usb key fob receiver.", ex);
 			}
 		}
 		public void Start()

@@ -129,8 +129,7 @@ namespace UsbWirelessSecurity
 				{
 					// The USWDevice was probably removed.
 					this.Stop();
-					Exception ex = new Exception("USB Device was removed.", ioe);
-					e.ReceiverException = ex;
+					e.ReceiverException = new Exception("USB Device was removed.", ioe);
 				}
 
 				this.OnDataReceived(e);
@@ -179,8 +178,7 @@ namespace UsbWirelessSecurity
 				if(devicePath == string.Empty)
 				{
 					// Device could not be found.
-					Exception e = new Exception("Device could not be found.");
-					throw e;
+					throw new Exception("Device could not be found.");
 				}
 
 			}
