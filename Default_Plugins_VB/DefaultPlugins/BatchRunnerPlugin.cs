@@ -47,17 +47,17 @@ namespace Default_Plugins_VB.DefaultPlugins
                 // Each event name maps to its own batch file in the plugin directory, e.g.
                 // "locked" becomes locked.bat. Before InitializePlugin runs, the directory is
                 // empty and the name resolves relative to the current directory.
-                string BatchRunnner = Path.Combine(PluginDirectory, what + ".bat");
+                string batchFile = Path.Combine(PluginDirectory, what + ".bat");
 
                 // A missing batch file shows a modal error box and skips the run; nothing is
                 // logged for that event.
-                if (!File.Exists(BatchRunnner))
+                if (!File.Exists(batchFile))
                 {
-                    Interaction.MsgBox(string.Format("Make sure there's a batch file at {0}!", BatchRunnner), MsgBoxStyle.Critical, null);
+                    Interaction.MsgBox(string.Format("Make sure there's a batch file at {0}!", batchFile), MsgBoxStyle.Critical, null);
                     return;
                 }
 
-                p.StartInfo.FileName = BatchRunnner;
+                p.StartInfo.FileName = batchFile;
                 p.StartInfo.WorkingDirectory = PluginDirectory;
                 p.Start();
                 // Retrieve the output, and write it into a file.
@@ -73,7 +73,7 @@ namespace Default_Plugins_VB.DefaultPlugins
             finally
             {
                 // Disposed on every path, including the early return for a missing file.
-                if (p != null) ((IDisposable)p).Dispose();
+                if (p != null) p.Dispose();
             }
         }
     }
