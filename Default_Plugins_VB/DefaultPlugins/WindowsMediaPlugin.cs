@@ -11,7 +11,7 @@ namespace Default_Plugins_VB.DefaultPlugins
         /// 0xFFFF is the broadcast handle, so the command reaches every top-level window, not just
         /// the player.
         /// </summary>
-        private const int WM_BROADCAST = 0xFFFF;
+        private const int HWND_BROADCAST = 0xFFFF;
         private const int WM_COMMAND = 0x111;
         /// <summary>
         /// Stop and play are sent as WM_COMMAND ids rather than as pause, so unlocking restarts
@@ -36,7 +36,7 @@ namespace Default_Plugins_VB.DefaultPlugins
             base.WorkstationLocked();
 
             // Stop windows media player.
-            SendMessage(WM_BROADCAST,
+            SendMessage(HWND_BROADCAST,
                         WM_COMMAND,
                         APP_COMMAND_MEDIA_STOP,
                         "0");
@@ -46,7 +46,7 @@ namespace Default_Plugins_VB.DefaultPlugins
         {
             base.WorkstationUnlocked();
 
-            SendMessage(WM_BROADCAST,
+            SendMessage(HWND_BROADCAST,
                         WM_COMMAND,
                         APP_COMMAND_MEDIA_PLAY,
                         "0");
